@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using QUALALIA.Util;
 using System.IO.Ports;
-using DevComponents.DotNetBar.SuperGrid;
 using QUALALIA.Controller;
 
 namespace QUALALIA
@@ -135,9 +134,10 @@ namespace QUALALIA
         #region menuItem File
         private void menuItem_F_New_Click(object sender, EventArgs e)
         {
-            // Replaces the in-memory settings without a prompt. filePath is left as it was, so a
-            // later Save writes to the previously used file.
+            // Replaces the in-memory settings without a prompt. filePath is forgotten, so a later
+            // Save asks for a file name (Save As) instead of overwriting the last file.
             appData = new AppData(LANG);
+            filePath = null;
             LoadData();
         }
 
@@ -222,6 +222,7 @@ namespace QUALALIA
 
         private void menuItem_F_Exit_Click(object sender, EventArgs e)
         {
+            this.Close();
         }
         #endregion
 
@@ -407,6 +408,8 @@ MessageBoxButtons.OK, MessageBoxIcon.Hand);
         private void menuItem_S_P_List_SelectedIndexChanged(object sender, EventArgs e)
         {
             portName = menuItem_S_P_List.Text;
+            Properties.Settings.Default.PortName = portName;
+            Properties.Settings.Default.Save();
         }
         #endregion
 
