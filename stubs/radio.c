@@ -10,7 +10,7 @@
  * --model answers another model name; --password acts as a radio with a programming password
  * set. Ctrl+C or SIGTERM removes the link and ends it.
  */
-#define _XOPEN_SOURCE 600
+#define _GNU_SOURCE
 #include <fcntl.h>
 #include <signal.h>
 #include <stdio.h>
