@@ -60,6 +60,11 @@ namespace QUALALIA
             return typeof(Channel).GetProperty(dGV_ChannelList.Columns[columnIndex].DataPropertyName);
         }
 
+        private bool IsFrequency(int columnIndex)
+        {
+            return columnIndex == col_RxFreq.Index || columnIndex == col_TxFreq.Index;
+        }
+
         /// <summary>
         /// Fills the grid with the chosen zone's channels, numbered 1 to 100. A channel keeps a
         /// choice as the index of its option, which the column shows by name.
@@ -112,11 +117,9 @@ namespace QUALALIA
         private void dGV_ChannelList_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             string text = Convert.ToString(e.FormattedValue);
-            if ((e.ColumnIndex == col_RxFreq.Index || e.ColumnIndex == col_TxFreq.Index)
-                && text != "" && Frequency.Format(text) == null)
+            if (IsFrequency(e.ColumnIndex) && text != "" && Frequency.Format(text) == null)
             {
-                MessageBox.Show("\"" + text + "\" is not a frequency in MHz inside the range in force.", "Tip",
-                    MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Frequency.Refusal(text), "Tip", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 dGV_ChannelList.CancelEdit();
                 e.Cancel = true;
             }
@@ -136,13 +139,12 @@ namespace QUALALIA
             DataGridViewCell cell = dGV_ChannelList[e.ColumnIndex, e.RowIndex];
             PropertyInfo p = ChannelProperty(e.ColumnIndex);
             string text = Convert.ToString(cell.Value);
-            string freq = Frequency.Format(text);
+            string freq = IsFrequency(e.ColumnIndex) ? Frequency.Format(text) : null;
             if (p.PropertyType == typeof(int))
             {
                 p.SetValue(ch, ((DataGridViewComboBoxColumn)cell.OwningColumn).Items.IndexOf(text), null);
             }
-            else if ((e.ColumnIndex == col_RxFreq.Index || e.ColumnIndex == col_TxFreq.Index)
-                && freq != null && freq != text)
+            else if (freq != null && freq != text)
             {
                 // Comes back here with the five-decimal form.
                 cell.Value = freq;

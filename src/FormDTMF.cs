@@ -12,6 +12,8 @@ namespace QUALALIA
         /// </summary>
         private DTMF dtmfs = null;
 
+        private const string Refusal = "A code holds only 0-9, A-D, * and #.";
+
         /// <summary>
         /// The parent must be an MDI container, or setting MdiParent throws.
         /// </summary>
@@ -44,7 +46,7 @@ namespace QUALALIA
 
         private void tB_IdCode_Validating(object sender, CancelEventArgs e)
         {
-            Bindings.Check(tB_IdCode, DTMF.IsCode(tB_IdCode.Text) ? tB_IdCode.Text : null, "A code holds only 0-9, A-D, * and #.");
+            Bindings.Check(tB_IdCode, DTMF.IsCode(tB_IdCode.Text) ? tB_IdCode.Text : null, Refusal);
         }
 
         /// <summary>
@@ -55,7 +57,7 @@ namespace QUALALIA
         {
             if (!DTMF.IsCode(Convert.ToString(e.FormattedValue)))
             {
-                MessageBox.Show("A code holds only 0-9, A-D, * and #.", "Tip", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Refusal, "Tip", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 dGV_Codes.CancelEdit();
                 e.Cancel = true;
             }

@@ -65,7 +65,7 @@ namespace QUALALIA
         private void tB_Freq_Validating(object sender, CancelEventArgs e)
         {
             TextBox t = (TextBox)sender;
-            Bindings.Check(t, Frequency.Format(t.Text), "\"" + t.Text + "\" is not a frequency in MHz inside the range in force.");
+            Bindings.Check(t, Frequency.Format(t.Text), Frequency.Refusal(t.Text));
         }
 
         /// <summary>

@@ -44,6 +44,14 @@ namespace QUALALIA.Util
         }
 
         /// <summary>
+        /// What a user is told when text is refused as a frequency.
+        /// </summary>
+        public static string Refusal(string text)
+        {
+            return "\"" + text + "\" is not a frequency in MHz inside the range in force.";
+        }
+
+        /// <summary>
         /// Text that is a number of MHz below 1000 gives an offset with four decimals
         /// ("000.0000"). Anything else gives null.
         /// </summary>
