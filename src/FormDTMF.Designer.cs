@@ -154,6 +154,7 @@ namespace QUALALIA
             this.dGV_Codes.TabIndex = 8;
             this.dGV_Codes.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dGV_Codes_CellValidating);
             this.dGV_Codes.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dGV_Codes_CellValueChanged);
+            this.dGV_Codes.Validating += new System.ComponentModel.CancelEventHandler(this.dGV_Codes_Validating);
             // 
             // col_Code
             // 

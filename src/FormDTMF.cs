@@ -72,6 +72,15 @@ namespace QUALALIA
         }
 
         /// <summary>
+        /// A code still being typed is ended when the grid is validated, as FormMain's toolbar
+        /// does, so that it is checked and written back first.
+        /// </summary>
+        private void dGV_Codes_Validating(object sender, CancelEventArgs e)
+        {
+            dGV_Codes.EndEdit();
+        }
+
+        /// <summary>
         /// Closing only hides the form, as FormFunction does.
         /// </summary>
         private void FormDTMF_FormClosing(object sender, FormClosingEventArgs e)

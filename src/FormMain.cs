@@ -457,6 +457,12 @@ MessageBoxButtons.OK, MessageBoxIcon.Hand);
             {
                 wChannelList.dGV_ChannelList.CurrentCell = null;
             }
+            // The other windows write a text edit when it is validated (left), which a toolbar
+            // click doesn't do by itself.
+            if (this.ActiveMdiChild != null)
+            {
+                this.ActiveMdiChild.ValidateChildren();
+            }
         }
 
         //更改频率范围

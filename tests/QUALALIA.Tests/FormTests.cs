@@ -93,6 +93,26 @@ namespace QUALALIA.Tests
             });
         }
 
+        /// <summary>
+        /// Typing in the VFO window and then clicking the main window's toolbar, as before a Save
+        /// or Write: the text that was not left yet is written too.
+        /// </summary>
+        [Fact]
+        public void AToolbarClickWritesATextStillBeingTyped()
+        {
+            Ui.Run(() =>
+            {
+                FormMain m = new FormMain();
+                m.Show();
+                Ui.Call(m, "menuItem_W_VFO_Click");
+                Ui.Find<TextBox>(m, "tB_A_Freq").Text = "146.52";
+                Ui.Call(m, "toolStrip1_Click");
+                AppData d = (AppData)typeof(FormMain).GetField("appData", Ui.Private).GetValue(m);
+                Assert.Equal("146.52000", d.Vfos.VfoAFreq);
+                m.Close();
+            });
+        }
+
         [Fact]
         public void DtmfTakesCodesAndRefusesOtherCharacters()
         {
@@ -115,6 +135,13 @@ namespace QUALALIA.Tests
                 Assert.Equal("0D9#", t.GroupCodes[6]);
                 Assert.Equal(1, Enter(g, "col_Code", 6, "0x"));
                 Assert.Equal("0D9#", t.GroupCodes[6]);
+
+                // A code still being typed when the window is validated, as a toolbar click does.
+                g.CurrentCell = g["col_Code", 7];
+                g.BeginEdit(true);
+                g.EditingControl.Text = "5B";
+                Assert.Equal(0, Ui.Messages(() => w.ValidateChildren()));
+                Assert.Equal("5B", t.GroupCodes[7]);
             });
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -50,6 +51,16 @@ namespace QUALALIA.Tests
             parent.IsMdiContainer = true;
             parent.Show();
             return parent;
+        }
+
+        public const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>
+        /// Runs one of the form's event handlers, as its menu item or toolbar does.
+        /// </summary>
+        public static void Call(Form f, string handler)
+        {
+            f.GetType().GetMethod(handler, Private).Invoke(f, new object[] { f, EventArgs.Empty });
         }
 
         public static T Find<T>(Control c, string name) where T : Control
