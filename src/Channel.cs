@@ -36,6 +36,7 @@ namespace QUALALIA
             this.pttid = pttid;
             this.signalGroup = signal;
             this.busyLock = busyLock;
+            this.fhss = fhss;
             this.name = name;
             this.Scram = scram;
         }

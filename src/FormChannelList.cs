@@ -156,13 +156,16 @@ namespace QUALALIA
         }
 
         /// <summary>
-        /// Closing only hides the form, as FormFunction does, so Windows > Channel List shows the
-        /// same window with its data.
+        /// The user's close only hides the form, as FormFunction does, so Windows > Channel List
+        /// shows the same window with its data.
         /// </summary>
         private void FormChannelList_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Hide();
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                this.Hide();
+                e.Cancel = true;
+            }
         }
     }
 }

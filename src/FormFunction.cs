@@ -175,15 +175,19 @@ namespace QUALALIA
         }
 
         /// <summary>
-        /// Closing only hides the form, so the same instance and its bindings stay alive and the
-        /// form can be shown again without rebinding.
+        /// The user's close only hides the form, so the same instance and its bindings stay alive
+        /// and the form can be shown again without rebinding. Any other close (the main window's,
+        /// the application's exit) goes on.
         /// </summary>
         private void FormFunction_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Hide();
-            // Cancelling stops the form from being disposed. Without it the next show of this MDI
-            // child would fail on a disposed form.
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                this.Hide();
+                // Cancelling stops the form from being disposed. Without it the next show of this
+                // MDI child would fail on a disposed form.
+                e.Cancel = true;
+            }
         }
 
         private ComboBox cbB_Key2_L;

@@ -128,7 +128,7 @@ namespace QUALALIA
             // menuItem_F_Exit
             // 
             this.menuItem_F_Exit.Name = "menuItem_F_Exit";
-            this.menuItem_F_Exit.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X;
+            this.menuItem_F_Exit.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.F4;
             this.menuItem_F_Exit.Size = new System.Drawing.Size(236, 30);
             this.menuItem_F_Exit.Text = "Exit";
             this.menuItem_F_Exit.Click += new System.EventHandler(this.menuItem_F_Exit_Click);

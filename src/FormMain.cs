@@ -153,12 +153,14 @@ namespace QUALALIA
                 try
                 {
                     String filePath = openFileDialog1.FileName;
+                    using (System.IO.Stream myStream = new System.IO.FileStream(filePath, System.IO.FileMode.Open))
+                    {
+                        // If reading the file throws, the assignments do not happen and the
+                        // current appData and filePath stay in place. The catch only reports the
+                        // failure.
+                        appData = AppData.CreatObjFromFile(myStream);
+                    }
                     this.filePath = filePath;
-                    System.IO.Stream myStream = new System.IO.FileStream(filePath, System.IO.FileMode.Open);
-                    // If reading the file throws, the assignment does not happen and the current
-                    // appData stays in place. The catch only reports the failure.
-                    appData = AppData.CreatObjFromFile(myStream);
-                    myStream.Close();
 
                     LoadData();
 
@@ -324,6 +326,7 @@ namespace QUALALIA
             wPreloadInfos = new FormPreloadInfos();
             wPreloadInfos.LoadData(appData);
             wPreloadInfos.ShowDialog();
+            wPreloadInfos.Dispose();
         }
         #endregion
 
@@ -472,7 +475,8 @@ MessageBoxButtons.OK, MessageBoxIcon.Hand);
             int indexSelected = ((ComboBox)sender).SelectedIndex;
 
             // Picking the same range again does nothing. The index is only updated when the user
-            // answers Yes, and the channel list is cleared only then.
+            // answers Yes, and the channel list is cleared only then. Any other answer puts the
+            // confirmed range back in the combo.
             if (indexSelected != indexFreqRange)
             {
                 DialogResult dialogResult = MessageBox.Show("更改频率范围将清空当前信道列表,是否确定更改?", "提示",
@@ -483,6 +487,10 @@ MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
                     // 当值变化的时候才会清空信道
                     wChannelList.ChangeFrequencyRange(indexSelected);
                     
+                }
+                else
+                {
+                    ((ComboBox)sender).SelectedIndex = indexFreqRange;
                 }
             }
             

@@ -91,12 +91,15 @@ namespace QUALALIA
         }
 
         /// <summary>
-        /// Closing only hides the form, as FormFunction does.
+        /// The user's close only hides the form, as FormFunction does.
         /// </summary>
         private void FormVFOMode_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Hide();
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                this.Hide();
+                e.Cancel = true;
+            }
         }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
 using QUALALIA.Util;
 using Xunit;
@@ -109,6 +111,62 @@ namespace QUALALIA.Tests
                 Ui.Call(m, "toolStrip1_Click");
                 AppData d = (AppData)typeof(FormMain).GetField("appData", Ui.Private).GetValue(m);
                 Assert.Equal("146.52000", d.Vfos.VfoAFreq);
+                m.Close();
+            });
+        }
+
+        /// <summary>
+        /// After File > New, Save asks for a file and leaves the file opened before alone.
+        /// </summary>
+        [Fact]
+        public void SaveAfterNewLeavesTheOpenedFileAlone()
+        {
+            Ui.Run(() =>
+            {
+                string path = Path.GetTempFileName();
+                File.WriteAllText(path, "opened");
+                FormMain m = new FormMain();
+                m.Show();
+                typeof(FormMain).GetField("filePath", Ui.Private).SetValue(m, path);
+                Ui.Call(m, "menuItem_F_New_Click");
+                Assert.Equal(1, Ui.Messages(() => Ui.Call(m, "menuItem_F_Save_Click")));
+                Assert.Equal("opened", File.ReadAllText(path));
+                m.Close();
+                File.Delete(path);
+            });
+        }
+
+        /// <summary>
+        /// Cut (Ctrl+X) in a text box is not the Exit shortcut, and no open window holds back the
+        /// program's exit, while the user's own close of a window only hides it.
+        /// </summary>
+        [Fact]
+        public void OnlyExitClosesTheProgramAndNoWindowHoldsItBack()
+        {
+            Ui.Run(() =>
+            {
+                FormMain m = new FormMain();
+                m.Show();
+                TextBox zoneName = Ui.Find<TextBox>(m, "tB_ZoneName");
+                zoneName.Focus();
+                Message keyDown = Message.Create(zoneName.Handle, 0x100, (IntPtr)Keys.X, IntPtr.Zero);
+                object[] cut = { keyDown, Keys.Control | Keys.X };
+                typeof(Control).GetMethod("ProcessCmdKey", Ui.Private).Invoke(zoneName, cut);
+                Assert.False(m.IsDisposed);
+
+                Ui.Call(m, "menuItem_W_VFO_Click");
+                Ui.Call(m, "menuItem_W_Function_Click");
+                Ui.Call(m, "menuItem_W_DTMF_Click");
+                Assert.Equal(4, m.MdiChildren.Length);
+                foreach (Form w in m.MdiChildren)
+                {
+                    w.Close();
+                    Assert.False(w.IsDisposed);
+                    FormClosingEventArgs exit =
+                        new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                    typeof(Form).GetMethod("OnFormClosing", Ui.Private).Invoke(w, new object[] { exit });
+                    Assert.False(exit.Cancel);
+                }
                 m.Close();
             });
         }

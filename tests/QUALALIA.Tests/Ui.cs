@@ -69,7 +69,8 @@ namespace QUALALIA.Tests
         }
 
         /// <summary>
-        /// Runs act, answering every message box it shows; gives how many it showed.
+        /// Runs act, answering every message box or file dialog it shows; gives how many it
+        /// showed.
         /// </summary>
         public static int Messages(Action act)
         {
@@ -80,7 +81,7 @@ namespace QUALALIA.Tests
             {
                 foreach (Form f in new ArrayList(Application.OpenForms))
                 {
-                    if (f.GetType().Name == "MessageBoxForm")
+                    if (f.GetType().Name == "MessageBoxForm" || f.GetType().Name == "DialogForm")
                     {
                         shown++;
                         f.Close();
