@@ -34,9 +34,7 @@ namespace QUALALIA
 
             // Overrides the 20x20 image size set by the designer, so toolbar icons are drawn at
             // 32x32.
-            Size s = new Size(32, 32);
-            toolStrip1.ImageScalingSize = s;
-            Point p = toolStrip1.Location;
+            toolStrip1.ImageScalingSize = new Size(32, 32);
         }
 
         private void FormMain_Load(object sender, EventArgs e)
