@@ -132,8 +132,7 @@ namespace QUALALIA
         {
             System.Runtime.Serialization.Formatters.Binary.BinaryFormatter b = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
             b.Binder = new AppDataBinder();
-            AppData d = (AppData)b.Deserialize(s);
-            return d;
+            return (AppData)b.Deserialize(s);
         }
 
         private int frequencyHoppingCode;
