@@ -36,8 +36,6 @@ namespace QUALALIA.Controller
         public const int Size = 0x8000;
 
         private const int NameSize = 14;
-        private const string FreqFormat = "0.00000";
-        private const string OffsetFormat = "000.0000";
 
         private readonly byte[] mem;
 
@@ -91,8 +89,8 @@ namespace QUALALIA.Controller
                     int a = (z * 100 + c) * 32;
                     if (reading ? Number(a, 4, -1) == -1 : ch.RxFreq == "")
                         continue;
-                    ch.RxFreq = Freq(a, ch.RxFreq, FreqFormat);
-                    ch.TxFreq = Freq(a + 4, ch.TxFreq, FreqFormat);
+                    ch.RxFreq = Freq(a, ch.RxFreq, Frequency.FreqFormat);
+                    ch.TxFreq = Freq(a + 4, ch.TxFreq, Frequency.FreqFormat);
                     ch.StrRxCtsDcs = Tone(a + 8, ch.StrRxCtsDcs);
                     ch.StrTxCtsDcs = Tone(a + 10, ch.StrTxCtsDcs);
                     ch.TxPower = Nibble(a + 12, 0, ch.TxPower);
@@ -112,10 +110,10 @@ namespace QUALALIA.Controller
             }
 
             VFOInfos v = d.Vfos;
-            v.VfoAFreq = Freq(0x7E00, v.VfoAFreq, FreqFormat);
+            v.VfoAFreq = Freq(0x7E00, v.VfoAFreq, Frequency.FreqFormat);
             v.StrVFOARxCtsDcs = Tone(0x7E04, v.StrVFOARxCtsDcs);
             v.StrVFOATxCtsDcs = Tone(0x7E06, v.StrVFOATxCtsDcs);
-            v.VfoAOffset = Freq(0x7E08, v.VfoAOffset, OffsetFormat);
+            v.VfoAOffset = Freq(0x7E08, v.VfoAOffset, Frequency.OffsetFormat);
             v.VfoABusylock = Byte(0x7E0C, v.VfoABusylock);
             v.VfoADir = Byte(0x7E0D, v.VfoADir);
             v.VfoApttid = Byte(0x7E0E, v.VfoApttid);
@@ -125,10 +123,10 @@ namespace QUALALIA.Controller
             v.VfoAStep = Byte(0x7E12, v.VfoAStep);
             v.VfoAFhss = Byte(0x7E13, v.VfoAFhss);
             v.VfoAScram = Byte(0x7E14, v.VfoAScram);
-            v.VfoBFreq = Freq(0x7E18, v.VfoBFreq, FreqFormat);
+            v.VfoBFreq = Freq(0x7E18, v.VfoBFreq, Frequency.FreqFormat);
             v.StrVFOBRxCtsDcs = Tone(0x7E1C, v.StrVFOBRxCtsDcs);
             v.StrVFOBTxCtsDcs = Tone(0x7E1E, v.StrVFOBTxCtsDcs);
-            v.VfoBOffset = Freq(0x7E20, v.VfoBOffset, OffsetFormat);
+            v.VfoBOffset = Freq(0x7E20, v.VfoBOffset, Frequency.OffsetFormat);
             v.VfoBBusyLock = Byte(0x7E24, v.VfoBBusyLock);
             v.VfoBDir = Byte(0x7E25, v.VfoBDir);
             v.VfoBpttid = Byte(0x7E26, v.VfoBpttid);

@@ -8,6 +8,12 @@ namespace QUALALIA.Util
     public static class Frequency
     {
         /// <summary>
+        /// How a frequency ("440.62500") and an offset ("000.0000") are kept as text.
+        /// </summary>
+        public const string FreqFormat = "0.00000";
+        public const string OffsetFormat = "000.0000";
+
+        /// <summary>
         /// The VHF and UHF bounds in MHz of the ranges that FormMain.listFreqRange names, in the
         /// same order.
         /// </summary>
@@ -40,7 +46,7 @@ namespace QUALALIA.Util
             if (!decimal.TryParse(text, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out mhz)
                 || ((mhz < r[0] || mhz > r[1]) && (mhz < r[2] || mhz > r[3])))
                 return null;
-            return mhz.ToString("0.00000", CultureInfo.InvariantCulture);
+            return mhz.ToString(FreqFormat, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -60,7 +66,7 @@ namespace QUALALIA.Util
             decimal mhz;
             if (!decimal.TryParse(text, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out mhz) || mhz >= 1000)
                 return null;
-            return mhz.ToString("000.0000", CultureInfo.InvariantCulture);
+            return mhz.ToString(OffsetFormat, CultureInfo.InvariantCulture);
         }
     }
 }
